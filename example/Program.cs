@@ -1,0 +1,14 @@
+using System;
+using System.Reflection;
+
+foreach (FieldInfo field in typeof(Row).GetFields()) {
+    CSVFieldAttribute column = field.GetCustomAttribute<CSVFieldAttribute>();
+    Console.WriteLine(field.Name + " -> column " + (column.OverrideFieldName ? column.FieldName : field.Name) + (column is CSVKeyFieldAttribute ? " (key)" : ""));
+} // end foreach
+
+public class Row
+{
+    [CSVKeyField] public int id;
+    [CSVField("display_name")] public string name;
+    [CSVField] public int level;
+}
