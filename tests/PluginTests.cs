@@ -27,4 +27,13 @@ public class PluginTests
         Assert.False(Column("score").OverrideFieldName);
         Assert.IsType<CSVKeyFieldAttribute>(Column("id"));
     }
+
+    [Fact]
+    public void DeviceIdIsKeptAcrossCalls()
+    {
+        string deviceId = DeviceIdPlugin.getDeviceId();
+        Assert.False(string.IsNullOrEmpty(deviceId));
+        Assert.NotEqual("nil", deviceId);
+        Assert.Equal(deviceId, DeviceIdPlugin.getDeviceId());
+    }
 }
