@@ -36,4 +36,23 @@ public class PluginTests
         Assert.NotEqual("nil", deviceId);
         Assert.Equal(deviceId, DeviceIdPlugin.getDeviceId());
     }
+
+    [Fact]
+    public void AdCallsReachThePluginOnlyAfterInit()
+    {
+        StringWriter output = new StringWriter();
+        Console.SetOut(output);
+        LeDouNewMobgiPlugin.showAd("early");
+        Assert.False(LeDouNewMobgiPlugin.isVideoBlockIdReady("v1"));
+        Assert.Equal("", output.ToString());
+        LeDouNewMobgiPlugin.init("key", "Handler");
+        LeDouNewMobgiPlugin.showAd("ad");
+        LeDouNewMobgiPlugin.initVideoBlockIds("v1,v2");
+        LeDouNewMobgiPlugin.showVideo("v2");
+        LeDouNewMobgiPlugin.onApplicationPause(true);
+        Assert.True(LeDouNewMobgiPlugin.isVideoBlockIdReady("v2"));
+        Assert.False(LeDouNewMobgiPlugin.isVideoBlockIdReady("v3"));
+        string expected = "init key Handler 1\nshowAd ad\nshowVideo v2\nonApplicationPause True\n";
+        Assert.Equal(expected.Replace("\n", Environment.NewLine), output.ToString());
+    }
 }
