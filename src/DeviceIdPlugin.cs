@@ -6,10 +6,6 @@ public class DeviceIdPlugin
 
     protected static AndroidJavaObject _pluginObject;
 
-    static DeviceIdPlugin()
-    {
-    }
-
     public static void init()
     {
         if (_inited) {
